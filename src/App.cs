@@ -1,0 +1,21 @@
+namespace GoalDescriptorAnalyzer;
+
+public class App : System.Windows.Application
+{
+	[System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+	public void InitializeComponent()
+	{
+		this.StartupUri = new System.Uri("MainWindow.xaml", System.UriKind.Relative);
+	}
+
+	[System.STAThreadAttribute()]
+	[System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+	public static void Main()
+	{
+		GoalDescriptorAnalyzer.App app = new GoalDescriptorAnalyzer.App();
+		app.InitializeComponent();
+		app.Run();
+	}
+}
