@@ -284,6 +284,8 @@ public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponen
 			}
 			else
 			{
+				pet.BaseStream.Seek(-arrayPositionProgress, System.IO.SeekOrigin.Current);
+				i -= arrayPositionProgress;
 				arrayPositionProgress = 0;
 			}
 

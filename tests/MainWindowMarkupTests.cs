@@ -8,7 +8,7 @@ namespace GoalDescriptorAnalyzer.Tests;
 
 public class MainWindowMarkupTests
 {
-	static string Metadata(string key) =>
+	internal static string Metadata(string key) =>
 		typeof(MainWindowMarkupTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == key).Value!;
 
 	[Fact]
