@@ -121,7 +121,7 @@ public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponen
 
 					pet.BaseStream.Seek(878, System.IO.SeekOrigin.Current);
 					petType = pet.ReadUInt16();
-					if (petType > 1031)
+					if (petType > 1032)
 						petType = 1024;
 
 					petType -= 1000;
