@@ -11,8 +11,10 @@ public class SniffTests
 	// The genome marker that OpenPet_Click hands to sniff.
 	static readonly byte[] Marker = Enumerable.Repeat(new byte[] { 255, 255, 255, 255, 0, 0, 0, 0, 1, 100, 0, 0, 0, 1, 0 }, 6).SelectMany(b => b).ToArray();
 
-	// MainWindow.sniff, compiled alone from MainWindow.cs's own lines: the window itself needs WPF, which doesn't run here.
-	static long Sniff(byte[] file, out long position)
+	// MainWindow.sniff, compiled once, alone, from MainWindow.cs's own lines: the window itself needs WPF, which doesn't run here.
+	static readonly MethodInfo SniffMethod = CompileSniff();
+
+	static MethodInfo CompileSniff()
 	{
 		string source = File.ReadAllText(Path.Combine(MainWindowMarkupTests.Metadata("SrcDir"), "MainWindow.cs"));
 		var sniff = CSharpSyntaxTree.ParseText(source).GetRoot().DescendantNodes().OfType<MethodDeclarationSyntax>().Single(m => m.Identifier.Text == "sniff");
@@ -20,9 +22,13 @@ public class SniffTests
 		var compilation = CSharpCompilation.Create("Sniff", new[] { CSharpSyntaxTree.ParseText($"public class Sniffer {{ public {sniff} }}") }, references, new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
 		using var assembly = new MemoryStream();
 		Assert.True(compilation.Emit(assembly).Success);
-		var sniffer = Assembly.Load(assembly.ToArray()).GetType("Sniffer")!;
+		return Assembly.Load(assembly.ToArray()).GetType("Sniffer")!.GetMethod("sniff")!;
+	}
+
+	static long Sniff(byte[] file, out long position)
+	{
 		using var pet = new BinaryReader(new MemoryStream(file));
-		long found = (long)sniffer.GetMethod("sniff")!.Invoke(Activator.CreateInstance(sniffer), new object[] { pet, Marker, 1 })!;
+		long found = (long)SniffMethod.Invoke(Activator.CreateInstance(SniffMethod.DeclaringType!), new object[] { pet, Marker, 1 })!;
 		position = pet.BaseStream.Position;
 		return found;
 	}
