@@ -62,7 +62,7 @@ public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponen
 	internal System.Windows.Controls.Label intelligent;
 	internal System.Windows.Controls.Label messy;
 	internal System.Windows.Controls.Label quirky;
-	internal System.Windows.Controls.Label what_if_ur_eyebrows_wake_up_in_the_middle_of_the_night_and_talk_to_each_other_what_then_do_u_think_they_talk_about_the_definitioN_of_insanit;
+	internal System.Windows.Controls.Label insanity;
 	internal System.Windows.Controls.Label constitution;
 	internal System.Windows.Controls.Label metabolism;
 	internal System.Windows.Controls.Label doggy;
@@ -508,7 +508,7 @@ public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponen
 				this.quirky = ((System.Windows.Controls.Label)(target));
 				return;
 			case 61:
-				this.what_if_ur_eyebrows_wake_up_in_the_middle_of_the_night_and_talk_to_each_other_what_then_do_u_think_they_talk_about_the_definitioN_of_insanit = ((System.Windows.Controls.Label)(target));
+				this.insanity = ((System.Windows.Controls.Label)(target));
 				return;
 			case 62:
 				this.constitution = ((System.Windows.Controls.Label)(target));
