@@ -273,10 +273,8 @@ public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponen
 		int curInstance = 0;
 		long petLength = pet.BaseStream.Length;
 		petLength -= 1;
-		long skipLocation;
 		int arrayPositionProgress = 0;
-		bool stopSearching = false;
-		for (long i = 0; (stopSearching == false) && (i <= petLength); i++)
+		for (long i = 0; i <= petLength; i++)
 		{
 			if (pet.ReadByte() == arraySearch[arrayPositionProgress])
 			{
@@ -293,11 +291,9 @@ public class MainWindow : System.Windows.Window, System.Windows.Markup.IComponen
 			{
 				curInstance++;
 				arrayPositionProgress = 0;
-				skipLocation = i + 1;
 				if (curInstance == instanceSearch)
 				{
-					stopSearching = true;
-					return skipLocation;
+					return i + 1;
 				}
 			}
 		}
